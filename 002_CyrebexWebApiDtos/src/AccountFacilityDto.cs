@@ -1,5 +1,4 @@
 using Cyrebex.Core.Interfaces;
-using Cyrebex.Core.Models;
 using System.Runtime.Serialization;
 
 namespace Cyrebex.WebApi.Dtos

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Cyrebex.Core.DataManager.Restrictions;
-using Cyrebex.Core.EntityModel;
 using Cyrebex.Core.Enums;
 using Hedgerow.Constraints;
 

@@ -677,6 +677,8 @@ namespace Cyrebex.WebApi.Dtos
 
 		public static class Query
 		{
+			public const string AdHocQuery = "query/adhoc";
+
 			public const string StoredProcedureParameters = "query/getstoredprocedureparameters";
 
 			public const string ExecuteStoredProcedure = "query/executestoredprocedure";
