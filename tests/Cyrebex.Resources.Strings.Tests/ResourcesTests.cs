@@ -42,9 +42,9 @@ namespace Cyrebex.Resources.Strings.Tests
         [Fact]
         public void Properties_give_their_neutral_texts()
         {
-            // Resources.26.Designer.cs: the property name differs from its hyphenated key.
+            // Resources.GEN_VIEWWATERWELL-LBL_ADDRESSSTREETNAME.Designer.cs: the property name differs from its hyphenated key.
             Assert.Equal("Violations", Texts.HHP_dashboard_lbl_violations_fx0000);
-            // Resources.28.Designer.cs
+            // Resources.LBL_CONVERSIONFACTOR-LBL_FACILITYCOMMUNITY.Designer.cs
             Assert.Equal("Description", Texts.LBL_DESCRIPTION_00E5_fx0000);
         }
 
