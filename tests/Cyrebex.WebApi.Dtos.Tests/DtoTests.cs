@@ -29,7 +29,7 @@ public class DtoTests
         var withQuantity = CallResultDto.AsSuccess(7);
 
         Assert.Equal((true, id, 0), (withId.Success, withId.Id, withId.Quantity));
-        Assert.Equal((true, (Guid?)null, 7), (withQuantity.Success, withQuantity.Id, withQuantity.Quantity));
+        Assert.Equal((true, null, 7), (withQuantity.Success, withQuantity.Id, withQuantity.Quantity));
     }
 
     [Theory]

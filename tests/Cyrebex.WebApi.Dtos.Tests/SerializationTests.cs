@@ -88,7 +88,7 @@ public class SerializationTests
 
         Assert.Equal((Guid.Empty, "ann", "old", "new", false),
             (byPassword.UserId, byPassword.Username, byPassword.CurrentPassword, byPassword.NewPassword, byPassword.ForcePasswordChange));
-        Assert.Equal((userId, "bob", (string)null, "fresh", true),
+        Assert.Equal((userId, "bob", null, "fresh", true),
             (byId.UserId, byId.Username, byId.CurrentPassword, byId.NewPassword, byId.ForcePasswordChange));
     }
 
